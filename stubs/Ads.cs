@@ -1,0 +1,53 @@
+// Stand-ins for the ad services (mobilecoreAd, AdMobPluginInterstitial, AdmobPluginVideo): no ad
+// is fetched. A requested ad loads at once and the viewer closes it on the next frame, so the
+// flags go Adloaded, then AdClosed. Each stand-in is a singleton set in Awake.
+using UnityEngine;
+
+public class mobilecoreAd : MonoBehaviour
+{
+	public static mobilecoreAd instance;
+
+	void Awake() { instance = this; }
+	public void ShowInterstitial() { Host.Report("ad: interstitial shown"); }
+	public void ShowStrickly() { Host.Report("ad: banner shown"); }
+	public void ShowStricklyMiddle() { Host.Report("ad: middle banner shown"); }
+	public void HideStrickly() { Host.Report("ad: banner hidden"); }
+	public void refresh() { }
+}
+
+public class AdMobPluginInterstitial : MonoBehaviour
+{
+	public static AdMobPluginInterstitial instance;
+	public bool Adloaded, AdClosed;
+	protected bool showing;
+	protected string kind = "interstitial";
+
+	void Awake() { instance = this; }
+
+	public void CreateIntestitialAd(string id)
+	{
+		Adloaded = true;
+		showing = true;
+		Host.Report("ad: " + kind + " loaded");
+	}
+
+	void Update()
+	{
+		if (showing && !Adloaded)
+		{
+			showing = false;
+			AdClosed = true;
+			Host.Report("ad: " + kind + " closed");
+		}
+	}
+
+	public void destroy() { Adloaded = false; }
+}
+
+public class AdmobPluginVideo : AdMobPluginInterstitial
+{
+	public static new AdmobPluginVideo instance;
+
+	void Awake() { instance = this; kind = "video"; }
+	public void showIntestitialAd() { Host.Report("ad: video shown"); }
+}
