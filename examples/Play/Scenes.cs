@@ -21,6 +21,7 @@ public static partial class Scenes
 		string arg = word.Length > 1 ? word[1].Trim() : "";
 		switch (word[0])
 		{
+			case "level": gameDb.setLevel(int.Parse(arg)); break;
 			case "scene": Host.LoadScene(arg); break;
 			case "frames": Host.Frames(int.Parse(arg)); break;
 			case "key": Host.PressKey(Key(arg)); Host.Frame(); break;
@@ -81,6 +82,9 @@ public static partial class Scenes
 		{
 			case "MainScreen": MainScreen(); break;
 			case "loading": Loading(); break;
+			case "LevelScene": LevelScene(); break;
+			case "Tutorial": Tutorial(); break;
+			case "LoadScene": LoadScene(); break;
 			default: BuildMore(scene); break;
 		}
 	}
@@ -130,6 +134,35 @@ public static partial class Scenes
 		rest.invisiblegameObject = new[] { menu };
 		Add<loadScene>("Boost");
 		Add<ReloadScene>("Reload");
+	}
+
+	static void LevelScene()
+	{
+		Obj("missionManager").AddComponent<missionManager>();
+		foreach (string label in new[] { "levelLabel", "descriptinLabel", "3starLabel", "2starLabel", "1starLabel" })
+			Obj(label).AddComponent<UILabel>();
+		for (int row = 1; row <= 3; row++)
+			Obj("mission" + row + "Label", Obj("mission" + row)).AddComponent<UILabel>();
+		Obj("medalMaintain").AddComponent<medalMaintain>();
+		for (int medal = 1; medal <= 14; medal++)
+		{
+			medalManager slot = Obj("medal" + medal).AddComponent<medalManager>();
+			slot.state = (medalManager.State)(medal - 1);
+			slot.bgTexture = Obj("medal" + medal + "Bg", slot.gameObject).AddComponent<UITexture>();
+			slot.mainLabel = Obj("medal" + medal + "Label", slot.gameObject).AddComponent<UILabel>();
+		}
+	}
+
+	static void Tutorial()
+	{
+		Obj("Ads").AddComponent<mobilecoreAd>();
+		Add<EventControl>("Tutorial");
+	}
+
+	static void LoadScene()
+	{
+		Add<LoadSceneAfter>("Loader").waitTime = 2f;
+		Add<LoadingTips>("Tips");
 	}
 
 	static void Loading()
