@@ -69,6 +69,7 @@ namespace UnityEngine
 			Host.objects.Add(this);
 		}
 
+		public GameObject gameObject { get { return this; } }
 		public bool activeSelf { get { return activeSelfFlag; } }
 		public bool activeInHierarchy
 		{

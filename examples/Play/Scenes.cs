@@ -67,6 +67,7 @@ public static partial class Scenes
 			if (go.GetComponent<UILabel>() != null) Console.WriteLine("  " + go.name + ": " + go.GetComponent<UILabel>().text);
 			if (go.GetComponent<Toggle>() != null) Console.WriteLine("  " + go.name + ": " + (go.GetComponent<Toggle>().isOn ? "[x]" : "[ ]"));
 			if (go.GetComponent<UISlider>() != null) Console.WriteLine("  " + go.name + ": " + go.GetComponent<UISlider>().value.ToString("F2"));
+			if (go.GetComponent<Image>() != null) Console.WriteLine("  " + go.name + ": filled " + go.GetComponent<Image>().fillAmount.ToString("F2"));
 			if (go.GetComponent<UITexture>() != null) Console.WriteLine("  " + go.name + ": " + go.GetComponent<UITexture>().color);
 			if (go.GetComponent<Animation>() != null)
 				Console.WriteLine("  " + go.name + " at " + go.transform.position + " playing " + go.GetComponent<Animation>().Playing());

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// Marker component that GameWorld declares for spawn checks; it holds no behaviour.
+/// </summary>
+public class ColliderSpawnCheck : MonoBehaviour {
+}
