@@ -135,6 +135,7 @@ public class GameControl : MonoBehaviour {
 		Restart.onClick.AddListener(() => {RestartFunc();});
 		PauseQuit.onClick.AddListener(() => {PauseQuitFunc();});
 		Retry.onClick.AddListener(() => {RetryFunc();});
+		Revive.onClick.AddListener(() => {relifeGame();});
 		PauseLBButton.onClick.AddListener(() => {LeaderBoardFunc();});
 		GameOverLBButton.onClick.AddListener(() => {LeaderBoardFunc();});
 		LevelEndLBButton.onClick.AddListener(() => {LeaderBoardFunc();});
@@ -338,9 +339,11 @@ public class GameControl : MonoBehaviour {
 	}
 	void PauseQuitFunc()
 	{
+		Exit.gameObject.SetActive(true);
 	}
 	void GameoverQuitFunc()
 	{
+		Exit.gameObject.SetActive(true);
 	}
 	/// <summary>
 	/// Retry skips hideStrikly because it is pressed from the game-over panel, where the banner was
@@ -477,86 +480,86 @@ public class GameControl : MonoBehaviour {
 			break;
 
 		case 11:
-			gameDb.setLevel1Coin (gameDb.getLevel1Coin()+ (int)coins);
+			gameDb.setLevel11Coin (gameDb.getLevel11Coin()+ (int)coins);
 			checkLevel11Stars ();
 			break;
 		case 12:
-			gameDb.setLevel2Coin (gameDb.getLevel2Coin()+ (int)coins);
+			gameDb.setLevel12Coin (gameDb.getLevel12Coin()+ (int)coins);
 			checkLevel12Stars ();
 			break;
 		case 13:
-			gameDb.setLevel3Coin (gameDb.getLevel3Coin()+ (int)coins);
+			gameDb.setLevel13Coin (gameDb.getLevel13Coin()+ (int)coins);
 			checkLevel13Stars ();
 			break;
 		case 14:
-			gameDb.setLevel4Coin (gameDb.getLevel4Coin()+ (int)coins);
+			gameDb.setLevel14Coin (gameDb.getLevel14Coin()+ (int)coins);
 			checkLevel14Stars ();
 			break;
 		case 15:
-			gameDb.setLevel5Coin (gameDb.getLevel5Coin()+ (int)coins);
+			gameDb.setLevel15Coin (gameDb.getLevel15Coin()+ (int)coins);
 			checkLevel15Stars ();
 			break;
 		case 16:
-			gameDb.setLevel6Coin (gameDb.getLevel6Coin()+ (int)coins);
+			gameDb.setLevel16Coin (gameDb.getLevel16Coin()+ (int)coins);
 			checkLevel16Stars ();
 			break;
 		case 17:
-			gameDb.setLevel7Coin (gameDb.getLevel7Coin()+ (int)coins);
+			gameDb.setLevel17Coin (gameDb.getLevel17Coin()+ (int)coins);
 			checkLevel17Stars ();
 			break;
 		case 18:
-			gameDb.setLevel8Coin (gameDb.getLevel8Coin()+ (int)coins);
+			gameDb.setLevel18Coin (gameDb.getLevel18Coin()+ (int)coins);
 			checkLevel18Stars ();
 			break;
 		case 19:
-			gameDb.setLevel9Coin (gameDb.getLevel9Coin()+ (int)coins);
+			gameDb.setLevel19Coin (gameDb.getLevel19Coin()+ (int)coins);
 			checkLevel19Stars ();
 			break;
 
 		case 20:
-			gameDb.setLevel10Coin (gameDb.getLevel10Coin()+ (int)coins);
+			gameDb.setLevel20Coin (gameDb.getLevel20Coin()+ (int)coins);
 			checkLevel20Stars ();
 			break;
 		case 21:
-			gameDb.setLevel1Coin (gameDb.getLevel1Coin()+ (int)coins);
+			gameDb.setLevel21Coin (gameDb.getLevel21Coin()+ (int)coins);
 			checkLevel21Stars ();
 			break;
 		case 22:
-			gameDb.setLevel2Coin (gameDb.getLevel2Coin()+ (int)coins);
+			gameDb.setLevel22Coin (gameDb.getLevel22Coin()+ (int)coins);
 			checkLevel22Stars ();
 			break;
 		case 23:
-			gameDb.setLevel3Coin (gameDb.getLevel3Coin()+ (int)coins);
+			gameDb.setLevel23Coin (gameDb.getLevel23Coin()+ (int)coins);
 			checkLevel23Stars ();
 			break;
 		case 24:
-			gameDb.setLevel4Coin (gameDb.getLevel4Coin()+ (int)coins);
+			gameDb.setLevel24Coin (gameDb.getLevel24Coin()+ (int)coins);
 			checkLevel24Stars ();
 			break;
 
 		case 25:
-			gameDb.setLevel5Coin (gameDb.getLevel5Coin()+ (int)coins);
+			gameDb.setLevel25Coin (gameDb.getLevel25Coin()+ (int)coins);
 			checkLevel25Stars ();
 			break;
 		case 26:
-			gameDb.setLevel6Coin (gameDb.getLevel6Coin()+ (int)coins);
+			gameDb.setLevel26Coin (gameDb.getLevel26Coin()+ (int)coins);
 			checkLevel26Stars ();
 			break;
 		case 27:
-			gameDb.setLevel7Coin (gameDb.getLevel7Coin()+ (int)coins);
+			gameDb.setLevel27Coin (gameDb.getLevel27Coin()+ (int)coins);
 			checkLevel27Stars ();
 			break;
 		case 28:
-			gameDb.setLevel8Coin (gameDb.getLevel8Coin()+ (int)coins);
+			gameDb.setLevel28Coin (gameDb.getLevel28Coin()+ (int)coins);
 			checkLevel28Stars ();
 			break;
 		case 29:
-			gameDb.setLevel9Coin (gameDb.getLevel9Coin()+ (int)coins);
+			gameDb.setLevel29Coin (gameDb.getLevel29Coin()+ (int)coins);
 			checkLevel29Stars ();
 			break;
 
 		case 30:
-			gameDb.setLevel10Coin (gameDb.getLevel10Coin()+ (int)coins);
+			gameDb.setLevel30Coin (gameDb.getLevel30Coin()+ (int)coins);
 			checkLevel30Stars ();
 			break;
 		}
@@ -844,22 +847,24 @@ public class GameControl : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// A revive costs 10 gems. The countdown is stopped first so it cannot open the game-over panel
-	/// while the revive runs.
+	/// A revive costs 10 gems. The countdown is stopped before the revive so it cannot open the
+	/// game-over panel while the revive runs.
 	/// </summary>
 	void relifeGame()
 	{
-		StopCoroutine("ReviveFunc");
 		if (gameDb.getTotalGems () >= 10) {
+			StopCoroutine("ReviveFunc");
 			gameDb.setTotalGems (gameDb.getTotalGems () - 10);
 			CrownCnt.text = string.Empty + gameDb.getTotalGems ();
+			ReviveScreen.SetActive (false);
 			PauseScreen.SetActive (false);
 			GameoverScreen.SetActive (false);
 			CommonButtons.SetActive (false);
 			GameAttribute.gameAttribute.Pause (true);
 			GameAttribute.gameAttribute.Relife ();
 		}else{
-			// With fewer than 10 gems, the alert is shown and the countdown stays stopped.
+			// With fewer than 10 gems, the alert is shown and the countdown runs on to the game-over
+			// panel.
 			Alert.SetActive (true);	
 		}
 	}
@@ -948,88 +953,88 @@ public class GameControl : MonoBehaviour {
 			break;
 
 		case 11:
-			gameDb.setLevel1Coin (gameDb.getLevel1Coin()+ (int)coins);
+			gameDb.setLevel11Coin (gameDb.getLevel11Coin()+ (int)coins);
 			checkLevel11Stars ();
 			break;
 		case 12:
-			gameDb.setLevel2Coin (gameDb.getLevel2Coin()+ (int)coins);
+			gameDb.setLevel12Coin (gameDb.getLevel12Coin()+ (int)coins);
 			checkLevel12Stars ();
 			break;
 		case 13:
-			gameDb.setLevel3Coin (gameDb.getLevel3Coin()+ (int)coins);
+			gameDb.setLevel13Coin (gameDb.getLevel13Coin()+ (int)coins);
 			checkLevel13Stars ();
 			break;
 		case 14:
-			gameDb.setLevel4Coin (gameDb.getLevel4Coin()+ (int)coins);
+			gameDb.setLevel14Coin (gameDb.getLevel14Coin()+ (int)coins);
 			checkLevel14Stars ();
 			break;
 		case 15:
-			gameDb.setLevel5Coin (gameDb.getLevel5Coin()+ (int)coins);
+			gameDb.setLevel15Coin (gameDb.getLevel15Coin()+ (int)coins);
 			checkLevel15Stars ();
 			break;
 		case 16:
-			gameDb.setLevel6Coin (gameDb.getLevel6Coin()+ (int)coins);
+			gameDb.setLevel16Coin (gameDb.getLevel16Coin()+ (int)coins);
 			checkLevel16Stars ();
 			break;
 		case 17:
-			gameDb.setLevel7Coin (gameDb.getLevel7Coin()+ (int)coins);
+			gameDb.setLevel17Coin (gameDb.getLevel17Coin()+ (int)coins);
 			checkLevel17Stars ();
 			break;
 		case 18:
-			gameDb.setLevel8Coin (gameDb.getLevel8Coin()+ (int)coins);
+			gameDb.setLevel18Coin (gameDb.getLevel18Coin()+ (int)coins);
 			checkLevel18Stars ();
 			break;
 		case 19:
-			gameDb.setLevel9Coin (gameDb.getLevel9Coin()+ (int)coins);
+			gameDb.setLevel19Coin (gameDb.getLevel19Coin()+ (int)coins);
 			checkLevel19Stars ();
 			break;
 
 		case 20:
-			gameDb.setLevel10Coin (gameDb.getLevel10Coin()+ (int)coins);
+			gameDb.setLevel20Coin (gameDb.getLevel20Coin()+ (int)coins);
 			checkLevel20Stars ();
 			break;
 
 
 		case 21:
-			gameDb.setLevel1Coin (gameDb.getLevel1Coin()+ (int)coins);
+			gameDb.setLevel21Coin (gameDb.getLevel21Coin()+ (int)coins);
 			checkLevel21Stars ();
 			break;
 		case 22:
-			gameDb.setLevel2Coin (gameDb.getLevel2Coin()+ (int)coins);
+			gameDb.setLevel22Coin (gameDb.getLevel22Coin()+ (int)coins);
 			checkLevel22Stars ();
 			break;
 		case 23:
-			gameDb.setLevel3Coin (gameDb.getLevel3Coin()+ (int)coins);
+			gameDb.setLevel23Coin (gameDb.getLevel23Coin()+ (int)coins);
 			checkLevel23Stars ();
 			break;
 		case 24:
-			gameDb.setLevel4Coin (gameDb.getLevel4Coin()+ (int)coins);
+			gameDb.setLevel24Coin (gameDb.getLevel24Coin()+ (int)coins);
 			checkLevel24Stars ();
 			break;
 
 		case 25:
-			gameDb.setLevel5Coin (gameDb.getLevel5Coin()+ (int)coins);
+			gameDb.setLevel25Coin (gameDb.getLevel25Coin()+ (int)coins);
 			checkLevel25Stars ();
 			break;
 		case 26:
-			gameDb.setLevel6Coin (gameDb.getLevel6Coin()+ (int)coins);
+			gameDb.setLevel26Coin (gameDb.getLevel26Coin()+ (int)coins);
 			checkLevel26Stars ();
 			break;
 		case 27:
-			gameDb.setLevel7Coin (gameDb.getLevel7Coin()+ (int)coins);
+			gameDb.setLevel27Coin (gameDb.getLevel27Coin()+ (int)coins);
 			checkLevel27Stars ();
 			break;
 		case 28:
-			gameDb.setLevel8Coin (gameDb.getLevel8Coin()+ (int)coins);
+			gameDb.setLevel28Coin (gameDb.getLevel28Coin()+ (int)coins);
 			checkLevel28Stars ();
 			break;
 		case 29:
-			gameDb.setLevel9Coin (gameDb.getLevel9Coin()+ (int)coins);
+			gameDb.setLevel29Coin (gameDb.getLevel29Coin()+ (int)coins);
 			checkLevel29Stars ();
 			break;
 
 		case 30:
-			gameDb.setLevel10Coin (gameDb.getLevel10Coin()+ (int)coins);
+			gameDb.setLevel30Coin (gameDb.getLevel30Coin()+ (int)coins);
 			checkLevel30Stars ();
 			break;
 		
@@ -1118,87 +1123,87 @@ public class GameControl : MonoBehaviour {
 			break;
 
 		case 11:
-			gameDb.setLevel1Coin (gameDb.getLevel1Coin()+ (int)coins);
+			gameDb.setLevel11Coin (gameDb.getLevel11Coin()+ (int)coins);
 			checkLevel11Stars ();
 			break;
 		case 12:
-			gameDb.setLevel2Coin (gameDb.getLevel2Coin()+ (int)coins);
+			gameDb.setLevel12Coin (gameDb.getLevel12Coin()+ (int)coins);
 			checkLevel12Stars ();
 			break;
 		case 13:
-			gameDb.setLevel3Coin (gameDb.getLevel3Coin()+ (int)coins);
+			gameDb.setLevel13Coin (gameDb.getLevel13Coin()+ (int)coins);
 			checkLevel13Stars ();
 			break;
 		case 14:
-			gameDb.setLevel4Coin (gameDb.getLevel4Coin()+ (int)coins);
+			gameDb.setLevel14Coin (gameDb.getLevel14Coin()+ (int)coins);
 			checkLevel14Stars ();
 			break;
 		case 15:
-			gameDb.setLevel5Coin (gameDb.getLevel5Coin()+ (int)coins);
+			gameDb.setLevel15Coin (gameDb.getLevel15Coin()+ (int)coins);
 			checkLevel15Stars ();
 			break;
 		case 16:
-			gameDb.setLevel6Coin (gameDb.getLevel6Coin()+ (int)coins);
+			gameDb.setLevel16Coin (gameDb.getLevel16Coin()+ (int)coins);
 			checkLevel16Stars ();
 			break;
 		case 17:
-			gameDb.setLevel7Coin (gameDb.getLevel7Coin()+ (int)coins);
+			gameDb.setLevel17Coin (gameDb.getLevel17Coin()+ (int)coins);
 			checkLevel17Stars ();
 			break;
 		case 18:
-			gameDb.setLevel8Coin (gameDb.getLevel8Coin()+ (int)coins);
+			gameDb.setLevel18Coin (gameDb.getLevel18Coin()+ (int)coins);
 			checkLevel18Stars ();
 			break;
 		case 19:
-			gameDb.setLevel9Coin (gameDb.getLevel9Coin()+ (int)coins);
+			gameDb.setLevel19Coin (gameDb.getLevel19Coin()+ (int)coins);
 			checkLevel19Stars ();
 			break;
 
 		case 20:
-			gameDb.setLevel10Coin (gameDb.getLevel10Coin()+ (int)coins);
+			gameDb.setLevel20Coin (gameDb.getLevel20Coin()+ (int)coins);
 			checkLevel20Stars ();
 			break;
 
 		case 21:
-			gameDb.setLevel1Coin (gameDb.getLevel1Coin()+ (int)coins);
+			gameDb.setLevel21Coin (gameDb.getLevel21Coin()+ (int)coins);
 			checkLevel21Stars ();
 			break;
 		case 22:
-			gameDb.setLevel2Coin (gameDb.getLevel2Coin()+ (int)coins);
+			gameDb.setLevel22Coin (gameDb.getLevel22Coin()+ (int)coins);
 			checkLevel22Stars ();
 			break;
 		case 23:
-			gameDb.setLevel3Coin (gameDb.getLevel3Coin()+ (int)coins);
+			gameDb.setLevel23Coin (gameDb.getLevel23Coin()+ (int)coins);
 			checkLevel23Stars ();
 			break;
 		case 24:
-			gameDb.setLevel4Coin (gameDb.getLevel4Coin()+ (int)coins);
+			gameDb.setLevel24Coin (gameDb.getLevel24Coin()+ (int)coins);
 			checkLevel24Stars ();
 			break;
 
 		case 25:
-			gameDb.setLevel5Coin (gameDb.getLevel5Coin()+ (int)coins);
+			gameDb.setLevel25Coin (gameDb.getLevel25Coin()+ (int)coins);
 			checkLevel25Stars ();
 			break;
 		case 26:
-			gameDb.setLevel6Coin (gameDb.getLevel6Coin()+ (int)coins);
+			gameDb.setLevel26Coin (gameDb.getLevel26Coin()+ (int)coins);
 			checkLevel26Stars ();
 			break;
 		case 27:
-			gameDb.setLevel7Coin (gameDb.getLevel7Coin()+ (int)coins);
+			gameDb.setLevel27Coin (gameDb.getLevel27Coin()+ (int)coins);
 			checkLevel27Stars ();
 			break;
 		case 28:
-			gameDb.setLevel8Coin (gameDb.getLevel8Coin()+ (int)coins);
+			gameDb.setLevel28Coin (gameDb.getLevel28Coin()+ (int)coins);
 			checkLevel28Stars ();
 			break;
 		case 29:
-			gameDb.setLevel9Coin (gameDb.getLevel9Coin()+ (int)coins);
+			gameDb.setLevel29Coin (gameDb.getLevel29Coin()+ (int)coins);
 			checkLevel29Stars ();
 			break;
 
 		case 30:
-			gameDb.setLevel10Coin (gameDb.getLevel10Coin()+ (int)coins);
+			gameDb.setLevel30Coin (gameDb.getLevel30Coin()+ (int)coins);
 			checkLevel30Stars ();
 			break;
 		
@@ -1923,7 +1928,7 @@ public class GameControl : MonoBehaviour {
 		bool isMiss2Comp = missions.instance.Mission2Complete;
 		bool isMiss3Comp = missions.instance.Mission3Complete;
 
-		if (gameDb.getLevel3Coin () >= level13Star3Val) {
+		if (gameDb.getLevel13Coin () >= level13Star3Val) {
 			if (isMiss1Comp && isMiss2Comp && isMiss3Comp) {
 				gameDb.setLevel13StarCound (6);
 			} else if (isMiss1Comp && isMiss2Comp || isMiss3Comp && isMiss2Comp || isMiss1Comp && isMiss3Comp) {
@@ -2021,7 +2026,7 @@ public class GameControl : MonoBehaviour {
 		bool isMiss2Comp = missions.instance.Mission2Complete;
 		bool isMiss3Comp = missions.instance.Mission3Complete;
 
-		if (gameDb.getLevel5Coin () >= level5Star3Val) {
+		if (gameDb.getLevel15Coin () >= level15Star3Val) {
 			if (isMiss1Comp && isMiss2Comp && isMiss3Comp) {
 				gameDb.setLevel15StarCound (6);
 			} else if (isMiss1Comp && isMiss2Comp || isMiss3Comp && isMiss2Comp || isMiss1Comp && isMiss3Comp) {
@@ -2217,7 +2222,7 @@ public class GameControl : MonoBehaviour {
 		bool isMiss2Comp = missions.instance.Mission2Complete;
 		bool isMiss3Comp = missions.instance.Mission3Complete;
 
-		if (gameDb.getLevel9Coin () >= level9Star3Val) {
+		if (gameDb.getLevel19Coin () >= level19Star3Val) {
 			if (isMiss1Comp && isMiss2Comp && isMiss3Comp) {
 				gameDb.setLevel19StarCound (6);
 			} else if (isMiss1Comp && isMiss2Comp || isMiss3Comp && isMiss2Comp || isMiss1Comp && isMiss3Comp) {
@@ -2476,7 +2481,7 @@ public class GameControl : MonoBehaviour {
 			} else {
 				gameDb.setLevel24StarCound (3);
 			}
-		} else if (gameDb.getLevel4Coin () >= level4Star2Val) {
+		} else if (gameDb.getLevel24Coin () >= level24Star2Val) {
 			if (isMiss1Comp && isMiss2Comp && isMiss3Comp) {
 				gameDb.setLevel24StarCound (5);
 			} else if (isMiss1Comp && isMiss2Comp || isMiss3Comp && isMiss2Comp || isMiss1Comp && isMiss3Comp) {
@@ -2535,7 +2540,7 @@ public class GameControl : MonoBehaviour {
 			} else {
 				gameDb.setLevel25StarCound (2);
 			}
-		} else if (gameDb.getLevel5Coin () >= level5Star1Val) {
+		} else if (gameDb.getLevel25Coin () >= level25Star1Val) {
 			if (isMiss1Comp && isMiss2Comp && isMiss3Comp) {
 				gameDb.setLevel25StarCound (4);
 			} else if (isMiss1Comp && isMiss2Comp || isMiss3Comp && isMiss2Comp || isMiss1Comp && isMiss3Comp) {

@@ -5,21 +5,7 @@ using Xunit;
 
 public class RunTests : Play
 {
-	static Transform Hero { get { return Controller.instace.transform; } }
-
-	static void RunTo(float z)
-	{
-		for (int i = 0; i < 3000 && Hero.position.z < z; i++) Host.Frame();
-	}
-
-	/// Lays a pooled item a few metres ahead of the hero, in its lane, as GameWorld would.
-	static Item LayAhead(string name, float metres, float x = 0f)
-	{
-		Item item = Get<Item>(name);
-		item.transform.position = new Vector3(x, 0f, Hero.position.z + metres);
-		item.itemActive = true;
-		return item;
-	}
+	static void RunTo(float z) { Until(() => Hero.position.z >= z); }
 
 	[Fact]
 	public void RoadSegmentsAndTheirHurdlesAreLaidAheadWhileTheHudCounts()
