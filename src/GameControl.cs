@@ -397,6 +397,7 @@ public class GameControl : MonoBehaviour {
 		GameWorld.instance.NullObjects ();
 		// The target scene name must be stored before loading LoadScene. LoadScene reads it to
 		// decide where to go next.
+		removePause ();
 		gameDb.SetLoadScene ("MainScreen");
 		Application.LoadLevel ("LoadScene");
 	}
@@ -410,6 +411,7 @@ public class GameControl : MonoBehaviour {
 		}
 		BgWorld.instance.NullObjects();
 		GameWorld.instance.NullObjects ();
+		removePause ();
 		gameDb.SetLoadScene ("LevelScene");
 		Application.LoadLevel("LoadScene");
 

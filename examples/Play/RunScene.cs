@@ -136,6 +136,9 @@ public static partial class Scenes
 		gc.Exit.gameObject.SetActive(false);
 		Place(gc, gc.Exit.gameObject, "Yes");
 		Fill(gc);
+		// The panels' own listeners, set on the buttons in the scene.
+		gc.Pause.onClick.AddListener(() => { gc.PauseScreen.SetActive(true); gc.CommonButtons.SetActive(true); });
+		gc.Resume.onClick.AddListener(() => { gc.PauseScreen.SetActive(false); gc.CommonButtons.SetActive(false); });
 	}
 
 	static GameObject Find(GameObject parent, string name)

@@ -18,6 +18,7 @@ public abstract class Play : IDisposable
 		Scenes.Install();
 		Host.Report = reports.Add;
 		Host.Clear();
+		Time.timeScale = 1f;
 		UnityEngine.Random.InitState(7);
 	}
 
