@@ -12,6 +12,8 @@ namespace UnityEngine
 		public string name = "";
 		internal bool destroyed;
 		internal bool keepOnLoad;
+		static int created;
+		internal readonly int id = ++created;
 
 		public static bool operator ==(Object a, Object b)
 		{

@@ -53,6 +53,7 @@ public static partial class Scenes
 	{
 		missions goals = Obj("missions").AddComponent<missions>();
 		goals.missionNotf = Obj("missionNotf", goals.gameObject);
+		goals.missionNotf.AddComponent<NotfDisable>();
 		Place(goals, goals.missionNotf, "mission", "CompleteEn");
 		Obj("MissionText").AddComponent<Text>();
 		Obj("GameAttribute").AddComponent<GameAttribute>();
@@ -82,11 +83,14 @@ public static partial class Scenes
 			box.size = p.size;
 			box.center = new Vector3(0, p.y, 0);
 			if (p.smash) prefab.AddComponent<MeshExploder>();
+			if (p.name.EndsWith("tunnel")) prefab.AddComponent<Tunnel>();
 			world.item_123_Prefab.Add(Host.Prefab(prefab));
 		}
 		GameObject road = Obj("BgWorld");
 		road.AddComponent<StyleIdSM12>();
-		road.AddComponent<BgWorld>().roadPiece = Host.Prefab(new GameObject("RoadPiece"));
+		GameObject piece = new GameObject("RoadPiece");
+		piece.AddComponent<TurnItem>();
+		road.AddComponent<BgWorld>().roadPiece = Host.Prefab(piece);
 
 		Hud();
 	}
@@ -100,6 +104,7 @@ public static partial class Scenes
 			((AnimationController.AnimationSet)f.GetValue(anim)).animation = new AnimationClip { name = f.Name };
 		Controller hand = hero.AddComponent<Controller>();
 		hero.AddComponent<RhinoCollision>();
+		hero.AddComponent<AutoTransform>();
 		CapsuleCollider body = hero.AddComponent<CapsuleCollider>();
 		body.radius = 0.4f; body.height = 1.8f; body.center = new Vector3(0, 0.9f, 0);
 		BoxCollider low = hero.AddComponent<BoxCollider>();

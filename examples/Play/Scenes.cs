@@ -135,6 +135,8 @@ public static partial class Scenes
 		rest.invisiblegameObject = new[] { menu };
 		Add<loadScene>("Boost");
 		Add<ReloadScene>("Reload");
+		Obj("Settings").AddComponent<SettingMaterial>();
+		Obj("Point").AddComponent<PointSelection>();
 	}
 
 	static void LevelScene()

@@ -113,6 +113,21 @@ public class ResultTests : Play
 	}
 
 	[Fact]
+	public void ReplayingAPassedLevelLeavesTheUnlockMarkerWhereItIs()
+	{
+		gameDb.setLevel1("false");
+		gameDb.setLevel3("true");
+		Run("level 1");
+		Load("MyGamePlay");
+		GameAttribute.gameAttribute.distance = 500f;
+		Host.Frame();
+		Assert.True(missions.instance.levelEndActivate);
+		Assert.Equal("false", gameDb.getLevel1());
+		Assert.Equal("", gameDb.getLevel2());
+		Assert.Equal("true", gameDb.getLevel3());
+	}
+
+	[Fact]
 	public void GoalsMetInOneRunStayMetInTheNext()
 	{
 		Run("level 6");

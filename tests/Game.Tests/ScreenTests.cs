@@ -47,6 +47,16 @@ public class ScreenTests : Play
 	}
 
 	[Fact]
+	public void PlayedHoursStoredByARunEarnTheFirstMedalOnTheNextVisit()
+	{
+		gameDb.setStartHour("1");
+		Load("LevelScene");
+		Host.Frames(3);
+		Assert.Equal(2, gameDb.getMedal1());
+		Assert.Equal(2, gameDb.getHeadstartBoost());
+	}
+
+	[Fact]
 	public void TutorialKeepsItsToggleAndLeadsBackOrOn()
 	{
 		Load("Tutorial");
