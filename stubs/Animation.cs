@@ -29,8 +29,6 @@ namespace UnityEngine
 			}
 		}
 
-		public void AddClip(AnimationClip clip, string newName) { this[newName].length = clip.length; }
-
 		public bool IsPlaying(string name) { return this[name].playing; }
 
 		/// Starts the clip from where it stands and stops (rewinds) the others.

@@ -129,10 +129,7 @@ namespace UnityEngine
 	public class Material : Object { }
 	public class Sprite : Object { }
 
-	public class AnimationClip : Object
-	{
-		public float length = 1f;
-	}
+	public class AnimationClip : Object { }
 
 	[AttributeUsage(AttributeTargets.Field)] public class HideInInspector : Attribute { }
 	[AttributeUsage(AttributeTargets.Field)] public class SerializeField : Attribute { }

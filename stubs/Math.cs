@@ -123,9 +123,7 @@ namespace UnityEngine
 	public static class Mathf
 	{
 		public static float Sin(float f) { return (float)Math.Sin(f); }
-		public static float Abs(float f) { return Math.Abs(f); }
 		public static float Min(float a, float b) { return Math.Min(a, b); }
-		public static float Max(float a, float b) { return Math.Max(a, b); }
 		public static float MoveTowards(float current, float target, float maxDelta)
 		{
 			return Math.Abs(target - current) <= maxDelta ? target : current + Math.Sign(target - current) * maxDelta;

@@ -47,12 +47,6 @@ namespace UnityEngine
 			copy.transform.rotation = rotation;
 			return original is Component ? copy.GetComponent(original.GetType()) : copy;
 		}
-
-		public static T Instantiate<T>(T original) where T : Object
-		{
-			GameObject go = original is Component c ? c.gameObject : original as GameObject;
-			return (T)Instantiate(original, go.transform.position, go.transform.rotation);
-		}
 	}
 
 	public class GameObject : Object
@@ -166,9 +160,7 @@ namespace UnityEngine
 		public new string name { get { return gameObject.name; } set { gameObject.name = value; } }
 		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
-		public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
 		public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(); }
-		public void SendMessage(string methodName, object value = null) { gameObject.SendMessage(methodName, value); }
 		public void BroadcastMessage(string methodName, object value = null) { gameObject.BroadcastMessage(methodName, value); }
 
 		internal Component Copy()
@@ -259,7 +251,6 @@ namespace UnityEngine
 		}
 
 		public Transform root { get { return parentTransform == null ? this : parentTransform.root; } }
-		public int childCount { get { return children.Count; } }
 
 		public Vector3 localPosition { get { return localPos; } set { localPos = value; } }
 		public Quaternion localRotation { get { return localRot; } set { localRot = value; } }
