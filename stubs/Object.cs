@@ -155,7 +155,7 @@ namespace UnityEngine
 	{
 		public GameObject gameObject;
 		public Transform transform;
-		internal bool awoken, started;
+		internal bool started;
 
 		public new string name { get { return gameObject.name; } set { gameObject.name = value; } }
 		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
@@ -166,7 +166,7 @@ namespace UnityEngine
 		internal Component Copy()
 		{
 			Component c = (Component)MemberwiseClone();
-			c.awoken = c.started = c.destroyed = false;
+			c.started = c.destroyed = false;
 			return c;
 		}
 	}
