@@ -128,8 +128,9 @@ public static partial class Scenes
 		GameControl gc = ui.AddComponent<GameControl>();
 		foreach (string panel in new[] { "PauseScreen", "GameoverScreen", "LevelEndScreen", "CommonButtons", "ReviveScreen", "Alert" })
 		{
-			typeof(GameControl).GetField(panel).SetValue(gc, Obj(panel, ui));
-			Find(ui, panel).SetActive(false);
+			GameObject screen = Obj(panel, ui);
+			screen.SetActive(false);
+			typeof(GameControl).GetField(panel).SetValue(gc, screen);
 		}
 		Place(gc, gc.PauseScreen, "Resume", "Restart", "PauseQuit", "PauseLBButton", "PauseShareButton",
 			"mission1", "mission2", "mission3", "mission1text", "mission2text", "mission3text", "MissionCompStatus");
@@ -144,11 +145,6 @@ public static partial class Scenes
 		// The panels' own listeners, set on the buttons in the scene.
 		gc.Pause.onClick.AddListener(() => { gc.PauseScreen.SetActive(true); gc.CommonButtons.SetActive(true); });
 		gc.Resume.onClick.AddListener(() => { gc.PauseScreen.SetActive(false); gc.CommonButtons.SetActive(false); });
-	}
-
-	static GameObject Find(GameObject parent, string name)
-	{
-		return Host.Objects.First(o => o.name == name && o.transform.parent == parent.transform);
 	}
 
 	/// Gives the named fields of a component new child objects of the given parent.
