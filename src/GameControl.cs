@@ -157,7 +157,7 @@ public class GameControl : MonoBehaviour {
 		});
 
 		// The 50-coin button also sets FreeCoinsFlag. Update only reads that flag on the
-		// interstitial-loaded path, while the video is requested here.
+		// interstitial-loaded path; the video is requested here and shown once it loads.
 		Free50Coins.onClick.AddListener(() => {
 			FreeCoinsFlag=true;
 			StartCoroutine("startVideoAd");
@@ -602,7 +602,7 @@ public class GameControl : MonoBehaviour {
 			if (FreeCoinsFlag) {
 				FreeCoinsFlag = false;
 
-				showIntersAd ();
+				AdMobPluginInterstitial.instance.showIntestitialAd ();
 			}
 
 		}
@@ -627,9 +627,10 @@ public class GameControl : MonoBehaviour {
 			destroyVideoAd ();
 		}
 
-		// A loaded video is not shown from here; the flag is only cleared.
+		// A loaded video is shown at once; only the 50-coin button requests it.
 		if (AdmobPluginVideo.instance.Adloaded) {
 			AdmobPluginVideo.instance.Adloaded = false;
+			showVideoAd ();
 		}
 
 		// The back key toggles pause. It closes the pause panel if it is open and opens it
@@ -1290,10 +1291,10 @@ public class GameControl : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// The ad is destroyed only while the plugin still reports an ad as loaded.
+	/// The closed ad is destroyed; Update has already cleared its loaded flag.
 	/// </summary>
 	public void destroyVideoAd(){
-		if (AdmobPluginVideo.instance != null && AdmobPluginVideo.instance.Adloaded) {
+		if (AdmobPluginVideo.instance != null) {
 
 			AdmobPluginVideo.instance.destroy ();
 
@@ -1302,7 +1303,7 @@ public class GameControl : MonoBehaviour {
 	}
 
 	public void destroyIntersAd(){
-		if (AdMobPluginInterstitial.instance != null && AdMobPluginInterstitial.instance.Adloaded) {
+		if (AdMobPluginInterstitial.instance != null) {
 			AdMobPluginInterstitial.instance.destroy ();
 
 

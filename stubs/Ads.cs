@@ -1,6 +1,6 @@
 // Stand-ins for the ad services (mobilecoreAd, AdMobPluginInterstitial, AdmobPluginVideo): no ad
-// is fetched. A requested ad loads at once and the viewer closes it on the next frame, so the
-// flags go Adloaded, then AdClosed. Each stand-in is a singleton set in Awake.
+// is fetched. A requested ad loads at once; once shown, the viewer closes it, so the flags go
+// Adloaded, then AdClosed. Each stand-in is a singleton set in Awake.
 using UnityEngine;
 
 public class mobilecoreAd : MonoBehaviour
@@ -27,18 +27,23 @@ public class AdMobPluginInterstitial : MonoBehaviour
 	public void CreateIntestitialAd(string id)
 	{
 		Adloaded = true;
-		showing = true;
 		Host.Report("ad: " + kind + " loaded");
 	}
 
 	void Update()
 	{
-		if (showing && !Adloaded)
+		if (showing)
 		{
 			showing = false;
 			AdClosed = true;
 			Host.Report("ad: " + kind + " closed");
 		}
+	}
+
+	public void showIntestitialAd()
+	{
+		showing = true;
+		Host.Report("ad: " + kind + " shown");
 	}
 
 	public void destroy() { Adloaded = false; }
@@ -49,5 +54,4 @@ public class AdmobPluginVideo : AdMobPluginInterstitial
 	public static new AdmobPluginVideo instance;
 
 	void Awake() { instance = this; kind = "video"; }
-	public void showIntestitialAd() { Host.Report("ad: video shown"); }
 }

@@ -128,7 +128,7 @@ public class HudTests : Play
 		Run("click Free50Coins");
 		Host.Frames(10);
 		Assert.Equal(170, gameDb.getTotalCoin());
-		Assert.Contains("ad: interstitial shown", reports);
+		Assert.Contains("ad: video shown", reports);
 	}
 
 	[Fact]
