@@ -984,7 +984,7 @@ public class GameWorld : MonoBehaviour
 			iI = a[3];
 			
 			if(hurdDir == 4 || hurdDir == 5 || hurdDir == 27 || hurdDir == 8 || hurdDir == 9 || hurdDir == 10 ||
-				hurdDir == 11 || hurdDir == 12 || hurdDir == 26 || hurdDir == 24 || hurdDir == 32 || hurdDir == 31 || hurdDir == 25 )
+				hurdDir == 11 || hurdDir == 12 || hurdDir == 26 || hurdDir == 24 || hurdDir == 32 || hurdDir == 31 || hurdDir == 25 || hurdDir == 330 )
 			{
 				// On these straight road pieces z runs along the road, one iG row every 8 units,
 				// centred at +4. For example, iG = 2 gives hZ = 20. The column iX picks one of
@@ -1853,7 +1853,7 @@ public class GameWorld : MonoBehaviour
 			{
 				if (qHurdle[sm].hurdle[i].itemObj[j] != null)
 				{
-					Destroy(qHurdle[sm].hurdle[i].itemObj[j]);
+					Destroy(qHurdle[sm].hurdle[i].itemObj[j].gameObject);
 				}
 			}
 			if(qHurdle[sm].hurdle[i] != null)
@@ -1868,7 +1868,7 @@ public class GameWorld : MonoBehaviour
 			{
 				if (qHurdle[sm].coinGrp[j].itemObj[i] != null)
 				{
-					Destroy(qHurdle[sm].coinGrp[j].itemObj[i]);
+					Destroy(qHurdle[sm].coinGrp[j].itemObj[i].gameObject);
 				}
 			}
 			if(qHurdle[sm].coinGrp[j] != null)

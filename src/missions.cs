@@ -21,10 +21,9 @@ public class missions : MonoBehaviour
 
 
     /// <summary>
-    /// Counts min() calls while the lane stays the same. It wraps after 60, and each wrap adds one
-    /// to valIncrese.
+    /// Time.time when the current lane was entered. valIncrese counts whole seconds since then.
     /// </summary>
-    int cound =0;
+    float laneTime;
     [HideInInspector]
     public int valIncrese=0;
     /// <summary>
@@ -2498,7 +2497,7 @@ public class missions : MonoBehaviour
 		case 13:
 			if (!level13MissionComplete) {
 				// Goal met when the player has stayed in one lane for at least level13Mission1
-				// steps of sameTrack's counter. The counter rises once per 61 calls.
+				// seconds, as sameTrack counts them.
 				if (!level13FstMissionComplete && sameTrack (level13Mission1, "sec")) {
 					SaveLevel13FirstMiss ("true");
 					level13FstMissionComplete = true;
@@ -2613,7 +2612,7 @@ public class missions : MonoBehaviour
 					missionText.gameObject.SetActive (true);
 					missionText.text = "Try to complete Mission 2 by restarting the level";
 				} else if (level14SndMissionComplete
-				          && !level14TrdMissionComplete && level14FstMissionComplete && dist > 3000) {
+				          && !level14TrdMissionComplete && level14FstMissionComplete && dist > 3500) {
 					missionTextCnt = 0;
 					missionText.gameObject.SetActive (true);
 					missionText.text = "Try to complete Mission 3 by restarting the level";
@@ -4589,9 +4588,8 @@ public class missions : MonoBehaviour
 		return PlayerPrefs.GetInt("savedragonFoodCnt");
 	}
 	/// <summary>
-	/// Called once per sameTrack call. On a lane change, it resets the step count. Otherwise, it
-	/// adds one step per 61 calls: cound runs from 0 to 60, then wraps. cound itself is not cleared
-	/// on a lane change.
+	/// Called once per sameTrack call. On a lane change, it resets the step count. Otherwise, the
+	/// count is the whole seconds of game time spent in the lane, however often it is called.
 	/// </summary>
 	void min()
 	{
@@ -4600,15 +4598,11 @@ public class missions : MonoBehaviour
 		if(GameAttribute.gameAttribute.CurStand != prevState)
 		{
 			valIncrese = 0;
+			laneTime = Time.time;
 		}
 		else
 		{
-			if (cound >= 60) {
-				cound = 0;
-				valIncrese ++;
-			} else {
-				cound++;
-			} 
+			valIncrese = (int)(Time.time - laneTime);
 		}
 	}
 	/// <summary>

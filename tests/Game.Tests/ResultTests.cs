@@ -146,6 +146,18 @@ public class ResultTests : Play
 		Assert.Equal("Collect 100 coins within 2000 Meters.", Get<Text>("mission").text);
 	}
 
+	[Fact]
+	public void LaneGoalCountsSecondsOfPlayNotChecksPerFrame()
+	{
+		Run("level 13");
+		Load("MyGamePlay");
+		Controller.instace.HERO.GetComponent<CapsuleCollider>().enabled = false;
+		Host.Frames(29 * 60);
+		Assert.False(missions.instance.Mission1Complete);
+		Host.Frames(2 * 60);
+		Assert.True(missions.instance.Mission1Complete);
+	}
+
 	[Theory]
 	[InlineData(5, "You Completed 0/1 missions")]
 	[InlineData(10, "You Completed 0/2 missions")]

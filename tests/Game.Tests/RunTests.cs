@@ -110,6 +110,18 @@ public class RunTests : Play
 	}
 
 	[Fact]
+	public void LevelStylesOnTheStartPieceAreLaidAlongTheRoad()
+	{
+		Run("level 13");
+		Load("MyGamePlay");
+		Host.Frames(30);
+		Assert.True(GameAttribute.gameAttribute.isPlaying);
+		var laid = Host.Objects.Select(o => o.GetComponent<Item>()).Where(i => i != null && i.itemActive).ToList();
+		Assert.Contains(laid, i => i.transform.position.z < 100);
+		Assert.All(laid, i => Assert.True(i.transform.position.z >= 4f));
+	}
+
+	[Fact]
 	public void StripCycleRepeatsUntilTheLevelEndTurnsItToTheEndPiece()
 	{
 		Load("MyGamePlay");
