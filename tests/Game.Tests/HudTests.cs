@@ -46,17 +46,17 @@ public class HudTests : Play
 	}
 
 	[Theory]
-	[InlineData("home", "MainScreen")]
-	[InlineData("level", "LevelScene")]
-	public void LeavingFromPauseBanksTheRunAndLoadsTheNextScene(string button, string next)
+	[InlineData("home", "MainScreen", 2)]
+	[InlineData("level", "LevelScene", 21)]
+	public void LeavingFromPauseBanksTheRunAndLoadsTheNextScene(string button, string next, int level)
 	{
-		Start();
+		Start(level);
 		GameAttribute.gameAttribute.coin = 12;
 		Run("click Pause");
 		Run("click " + button);
 		Assert.Equal("LoadScene", Host.CurrentScene);
 		Assert.Equal(next, gameDb.GetLoadScene());
-		Assert.Equal(12, gameDb.getLevel2Coin());
+		Assert.Equal(12, typeof(gameDb).GetMethod("getLevel" + level + "Coin").Invoke(null, null));
 		Assert.True(PlayerPrefs.GetInt("RhinoDistance") > 0);
 		Host.Frames(130);
 		Assert.Equal(next, Host.CurrentScene);

@@ -64,20 +64,20 @@ public class ResultTests : Play
 	}
 
 	[Theory]
-	[InlineData(1, 1499, 1, 3)]
-	[InlineData(1, 1498, 1, 2)]
-	[InlineData(12, 1499, 1, 2)]
-	[InlineData(13, 2250, 0, 3)]
-	[InlineData(15, 2249, 1, 3)]
-	[InlineData(24, 1999, 1, 2)]
-	[InlineData(25, 999, 1, 1)]
-	public void StarsFollowTheLevelsOwnTotalAtInclusiveTiers(int level, int banked, int runCoins, int stars)
+	[InlineData(1, 1499, 1, 3, "EnableGameOver")]
+	[InlineData(1, 1498, 1, 2, "EnableGameOver")]
+	[InlineData(12, 1499, 1, 2, "EnableGameOver")]
+	[InlineData(13, 2250, 0, 3, "EnableGameOver")]
+	[InlineData(15, 2249, 1, 3, "EnableGameOver")]
+	[InlineData(24, 1999, 1, 2, "EnableLevelEnd")]
+	[InlineData(25, 999, 1, 1, "EnableLevelEnd")]
+	public void StarsFollowTheLevelsOwnTotalAtInclusiveTiers(int level, int banked, int runCoins, int stars, string panel)
 	{
 		typeof(gameDb).GetMethod("setLevel" + level + "Coin").Invoke(null, new object[] { banked });
 		Run("level " + level);
 		Load("MyGamePlay");
 		GameAttribute.gameAttribute.coin = runCoins;
-		Gc.EnableGameOver();
+		typeof(GameControl).GetMethod(panel).Invoke(Gc, null);
 		Assert.Equal(banked + runCoins, typeof(gameDb).GetMethod("getLevel" + level + "Coin").Invoke(null, null));
 		Assert.Equal(stars, typeof(gameDb).GetMethod("getLevel" + level + "StarCound").Invoke(null, null));
 		Assert.Equal(0, gameDb.getLevel2Coin() + gameDb.getLevel3Coin() + gameDb.getLevel4Coin() + gameDb.getLevel5Coin());
