@@ -274,7 +274,7 @@ public class GameWorld : MonoBehaviour
 				for(int k = 0, z = 8 ; k < z ; ++k)
 				{
 					// Prefab 0 is the coin, so every coin group is built from it.
-					GameObject itemObj = (GameObject)Instantiate(item_123_Prefab[0], posStart, Quaternion.identity);
+					GameObject itemObj = (GameObject)Instantiate(item_123_Prefab[PF.coin], posStart, Quaternion.identity);
 					itemObj.name = "coinGrp[" + j + "][" + i + "][" + k + "]";
 					Item itemScr = itemObj.GetComponent<Item>();
 					// For coin items itemID stores the coin group index, not the prefab index 0.
@@ -1090,444 +1090,444 @@ public class GameWorld : MonoBehaviour
 			switch (iP)
 			{
 				case 4:
-					qHurdle[SM].hurdle[1].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[1].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[1].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[1].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.left_box].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.left_box].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.left_box].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.left_box].itemObj[0].itemActive = true;
 					break;
 					
 				case 5:
-					qHurdle[SM].hurdle[1].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[1].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[1].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[1].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.left_box].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.left_box].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.left_box].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.left_box].itemObj[1].itemActive = true;
 					break;
 					
 				case 6:
-					qHurdle[SM].hurdle[2].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[2].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[2].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[2].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.right_box].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.right_box].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.right_box].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.right_box].itemObj[0].itemActive = true;
 					break;
 					
 				case 7:
-					qHurdle[SM].hurdle[2].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[2].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[2].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[2].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.right_box].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.right_box].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.right_box].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.right_box].itemObj[1].itemActive = true;
 					break;
 					
 				case 8:
-					qHurdle[SM].hurdle[3].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[3].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[3].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[3].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.box_fall].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.box_fall].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.box_fall].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.box_fall].itemObj[0].itemActive = true;
 					break;
 					
 				case 9:
-					qHurdle[SM].hurdle[3].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[3].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[3].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[3].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.box_fall].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.box_fall].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.box_fall].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.box_fall].itemObj[1].itemActive = true;
 					break;
 					
 				case 10:
-					qHurdle[SM].hurdle[4].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[4].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[4].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[4].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[0].itemActive = true;
 					break;
 					
 				case 11:
-					qHurdle[SM].hurdle[4].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[4].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[4].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[4].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[1].itemActive = true;
 					break;
 					
 				case 12:
-					qHurdle[SM].hurdle[4].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[4].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[4].itemObj[2].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[4].itemObj[2].itemActive = true;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[2].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[2].itemActive = true;
 					break;
 					
 				case 13:
-					qHurdle[SM].hurdle[4].itemObj[3].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[4].itemObj[3].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[4].itemObj[3].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[4].itemObj[3].itemActive = true;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[3].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[3].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[3].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[3].itemActive = true;
 					break;
 					
 				case 14:
-					qHurdle[SM].hurdle[4].itemObj[4].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[4].itemObj[4].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[4].itemObj[4].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[4].itemObj[4].itemActive = true;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[4].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[4].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[4].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.barricade_down1].itemObj[4].itemActive = true;
 					break;
 					
 				case 15:
-					qHurdle[SM].hurdle[5].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[5].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[5].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[5].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.box_hurdle].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.box_hurdle].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.box_hurdle].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.box_hurdle].itemObj[0].itemActive = true;
 					break;
 					
 				case 16:
-					qHurdle[SM].hurdle[6].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[6].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[6].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[6].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.cement_fall].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.cement_fall].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.cement_fall].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.cement_fall].itemObj[0].itemActive = true;
 					break;
 					
 				case 17:
-					qHurdle[SM].hurdle[7].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[7].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[7].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[7].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.iron_fall].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.iron_fall].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.iron_fall].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.iron_fall].itemObj[0].itemActive = true;
 					break;
 					
 				case 18:
-					qHurdle[SM].hurdle[8].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[8].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[8].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[8].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.signboard_big_fall].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.signboard_big_fall].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.signboard_big_fall].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.signboard_big_fall].itemObj[0].itemActive = true;
 					break;
 					
 				case 19:
-					qHurdle[SM].hurdle[9].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[9].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[9].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[9].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.signboard_small_fall].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.signboard_small_fall].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.signboard_small_fall].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.signboard_small_fall].itemObj[0].itemActive = true;
 					break;
 					
 				case 20:
-					qHurdle[SM].hurdle[10].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[10].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[10].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[10].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[0].itemActive = true;
 					break;
 					
 				case 21:
-					qHurdle[SM].hurdle[10].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[10].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[10].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[10].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[1].itemActive = true;
 					break;
 					
 				case 22:
-					qHurdle[SM].hurdle[10].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[10].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[10].itemObj[2].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[10].itemObj[2].itemActive = true;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[2].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.bus1].itemObj[2].itemActive = true;
 					break;
 					
 				case 23:
-					qHurdle[SM].hurdle[11].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[11].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[11].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[11].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[0].itemActive = true;
 					break;
 					
 				case 24:
-					qHurdle[SM].hurdle[11].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[11].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[11].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[11].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[1].itemActive = true;
 					break;
 					
 				case 25:
-					qHurdle[SM].hurdle[11].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[11].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[11].itemObj[2].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[11].itemObj[2].itemActive = true;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[2].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.bus2].itemObj[2].itemActive = true;
 					break;
 					
 				case 26:
-					qHurdle[SM].hurdle[12].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[12].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[12].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[12].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[0].itemActive = true;
 					break;
 					
 				case 27:
-					qHurdle[SM].hurdle[12].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[12].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[12].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[12].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[1].itemActive = true;
 					break;
 					
 				case 28:
-					qHurdle[SM].hurdle[12].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[12].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[12].itemObj[2].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[12].itemObj[2].itemActive = true;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[2].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.truck1].itemObj[2].itemActive = true;
 					break;
 					
 				case 29:
-					qHurdle[SM].hurdle[13].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[13].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[13].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[13].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[0].itemActive = true;
 					break;
 					
 				case 30:
-					qHurdle[SM].hurdle[13].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[13].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[13].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[13].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[1].itemActive = true;
 					break;
 					
 				case 31:
-					qHurdle[SM].hurdle[13].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[13].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[13].itemObj[2].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[13].itemObj[2].itemActive = true;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[2].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.truck2].itemObj[2].itemActive = true;
 					break;
 					
 				case 32:
-					qHurdle[SM].hurdle[14].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[14].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[14].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[14].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.car1].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.car1].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.car1].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.car1].itemObj[0].itemActive = true;
 					break;
 					
 				case 33:
-					qHurdle[SM].hurdle[14].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[14].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[14].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[14].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.car1].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.car1].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.car1].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.car1].itemObj[1].itemActive = true;
 					break;
 					
 				case 34:
-					qHurdle[SM].hurdle[14].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[14].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[14].itemObj[2].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[14].itemObj[2].itemActive = true;
+					qHurdle[SM].hurdle[PF.car1].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.car1].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.car1].itemObj[2].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.car1].itemObj[2].itemActive = true;
 					break;
 					
 				case 35:
-					qHurdle[SM].hurdle[15].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[15].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[15].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[15].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[0].itemActive = true;
 					break;
 					
 				case 36:
-					qHurdle[SM].hurdle[15].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[15].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[15].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[15].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[1].itemActive = true;
 					break;
 					
 				case 37:
-					qHurdle[SM].hurdle[15].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[15].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[15].itemObj[2].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[15].itemObj[2].itemActive = true;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[2].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[2].itemActive = true;
 					break;
 					
 				case 38:
-					qHurdle[SM].hurdle[15].itemObj[3].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[15].itemObj[3].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[15].itemObj[3].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[15].itemObj[3].itemActive = true;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[3].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[3].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[3].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[3].itemActive = true;
 					break;
 					
 				case 39:
-					qHurdle[SM].hurdle[15].itemObj[4].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[15].itemObj[4].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[15].itemObj[4].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[15].itemObj[4].itemActive = true;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[4].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[4].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[4].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.long_ramp].itemObj[4].itemActive = true;
 					break;
 					
 				case 40:
-					qHurdle[SM].hurdle[16].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[16].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[16].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[16].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[0].itemActive = true;
 					break;
 					
 				case 41:
-					qHurdle[SM].hurdle[16].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[16].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[16].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[16].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[1].itemActive = true;
 					break;
 					
 				case 42:
-					qHurdle[SM].hurdle[16].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[16].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[16].itemObj[2].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[16].itemObj[2].itemActive = true;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[2].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[2].itemActive = true;
 					break;
 					
 				case 43:
-					qHurdle[SM].hurdle[16].itemObj[3].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[16].itemObj[3].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[16].itemObj[3].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[16].itemObj[3].itemActive = true;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[3].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[3].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[3].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[3].itemActive = true;
 					break;
 					
 				case 44:
-					qHurdle[SM].hurdle[16].itemObj[4].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[16].itemObj[4].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[16].itemObj[4].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[16].itemObj[4].itemActive = true;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[4].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[4].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[4].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.short_ramp].itemObj[4].itemActive = true;
 					break;
 					
 				case 45:
-					qHurdle[SM].hurdle[17].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[17].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[17].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[17].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.bridge].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.bridge].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.bridge].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.bridge].itemObj[0].itemActive = true;
 					break;
 					
 				case 46:
-					qHurdle[SM].hurdle[18].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[18].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[18].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[18].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.lr_tunnel].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.lr_tunnel].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.lr_tunnel].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.lr_tunnel].itemObj[0].itemActive = true;
 					break;
 					
 				case 47:
-					qHurdle[SM].hurdle[19].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[19].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[19].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[19].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.center_tunnel].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.center_tunnel].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.center_tunnel].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.center_tunnel].itemObj[0].itemActive = true;
 					break;
 					
 				case 48:
-					qHurdle[SM].hurdle[20].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[20].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[20].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[20].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.long_tunnel].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.long_tunnel].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.long_tunnel].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.long_tunnel].itemObj[0].itemActive = true;
 					break;
 					
 				case 49:
-					qHurdle[SM].hurdle[21].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[21].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[21].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[21].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.left_tunnel].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.left_tunnel].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.left_tunnel].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.left_tunnel].itemObj[0].itemActive = true;
 					break;
 					
 				case 50:
-					qHurdle[SM].hurdle[22].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[22].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[22].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[22].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.right_tunnel].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.right_tunnel].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.right_tunnel].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.right_tunnel].itemObj[0].itemActive = true;
 					break;
 					
 				case 51:
-					qHurdle[SM].hurdle[23].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[23].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[23].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[23].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.level_end].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.level_end].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.level_end].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.level_end].itemObj[0].itemActive = true;
 					break;
 					
 				case 52:
-					qHurdle[SM].hurdle[24].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[24].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[24].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[24].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_bus1].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_bus1].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_bus1].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_bus1].itemObj[0].itemActive = true;
 					break;
 					
 				case 53:
-					qHurdle[SM].hurdle[24].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[24].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[24].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[24].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_bus1].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_bus1].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_bus1].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_bus1].itemObj[1].itemActive = true;
 					break;
 					
 				case 54:
-					qHurdle[SM].hurdle[25].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[25].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[25].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[25].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_bus2].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_bus2].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_bus2].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_bus2].itemObj[0].itemActive = true;
 					break;
 					
 				case 55:
-					qHurdle[SM].hurdle[25].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[25].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[25].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[25].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_bus2].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_bus2].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_bus2].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_bus2].itemObj[1].itemActive = true;
 					break;
 					
 				case 56:
-					qHurdle[SM].hurdle[26].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[26].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[26].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[26].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_truck1].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_truck1].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_truck1].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_truck1].itemObj[0].itemActive = true;
 					break;
 					
 				case 57:
-					qHurdle[SM].hurdle[26].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[26].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[26].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[26].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_truck1].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_truck1].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_truck1].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_truck1].itemObj[1].itemActive = true;
 					break;
 					
 				case 58:
-					qHurdle[SM].hurdle[27].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[27].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[27].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[27].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_truck2].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_truck2].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_truck2].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_truck2].itemObj[0].itemActive = true;
 					break;
 					
 				case 59:
-					qHurdle[SM].hurdle[27].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[27].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[27].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[27].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_truck2].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_truck2].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_truck2].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_truck2].itemObj[1].itemActive = true;
 					break;
 					
 				case 60:
-					qHurdle[SM].hurdle[28].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[28].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[28].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[28].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_car].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_car].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_car].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_car].itemObj[0].itemActive = true;
 					break;
 					
 				case 61:
-					qHurdle[SM].hurdle[28].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[28].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[28].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[28].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.mov_car].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.mov_car].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.mov_car].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.mov_car].itemObj[1].itemActive = true;
 					break;
 					
 				case 62:
-					qHurdle[SM].hurdle[29].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[29].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[29].itemObj[0].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[29].itemObj[0].itemActive = true;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[0].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[0].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[0].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[0].itemActive = true;
 					break;
 					
 				case 63:
-					qHurdle[SM].hurdle[29].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[29].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[29].itemObj[1].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[29].itemObj[1].itemActive = true;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[1].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[1].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[1].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[1].itemActive = true;
 					break;
 					
 				case 64:
-					qHurdle[SM].hurdle[29].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[29].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[29].itemObj[2].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[29].itemObj[2].itemActive = true;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[2].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[2].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[2].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[2].itemActive = true;
 					break;
 					
 				case 65:
-					qHurdle[SM].hurdle[29].itemObj[3].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[29].itemObj[3].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[29].itemObj[3].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[29].itemObj[3].itemActive = true;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[3].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[3].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[3].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[3].itemActive = true;
 					break;
 					
 				case 66:
-					qHurdle[SM].hurdle[29].itemObj[4].transform.parent = qHurdle[SM].parentObj.transform;
-					qHurdle[SM].hurdle[29].itemObj[4].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
-					qHurdle[SM].hurdle[29].itemObj[4].transform.eulerAngles = hurdAngle;
-					qHurdle[SM].hurdle[29].itemObj[4].itemActive = true;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[4].transform.parent = qHurdle[SM].parentObj.transform;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[4].transform.localPosition = new Vector3(hX, 0.0f, hZ) + hurdOffset;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[4].transform.eulerAngles = hurdAngle;
+					qHurdle[SM].hurdle[PF.jump_barricade].itemObj[4].itemActive = true;
 					break;
 					
 				// Coins
