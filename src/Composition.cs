@@ -19,8 +19,7 @@ public class Composition {
 		if(type.Equals("PER")) {
 			
 			// E.g. a width of 1280 at 25 gives 320; the cast truncates toward zero.
-			float tmpx = screenW * xPer /100;   
-			x = (int)tmpx;
+			x = (int)(screenW * xPer /100);
 			
 		}
 		else if(type.Equals("ABS")) {
@@ -40,8 +39,7 @@ public class Composition {
 		
 		if(type.Equals("PER")) {
 			
-			float tmpy = screenH * yPer /100;   
-			y = (int)tmpy; 
+			y = (int)(screenH * yPer /100); 
 			
 			
 		}
@@ -57,8 +55,7 @@ public class Composition {
 		
 		if(type.Equals("PER")) {
 			
-			float tmpw = screenW * wPer /100;   
-			w = (int)tmpw;
+			w = (int)(screenW * wPer /100);
 			
 		}
 		else if(type.Equals("ABS")) {
@@ -74,8 +71,7 @@ public class Composition {
 		
 		if(type.Equals("PER")) {
 			
-			float tmph = screenH * hPer /100;   
-			h = (int)tmph;
+			h = (int)(screenH * hPer /100);
 			
 		} 
 		else if(type.Equals("ABS")) {

@@ -142,7 +142,7 @@ public class GameControl : MonoBehaviour {
 		PauseShareButton.onClick.AddListener(() => {ShareFunc();});
 		GameOverShareButton.onClick.AddListener(() => {ShareFunc();});
 		LevelEndShareButton.onClick.AddListener(() => {ShareFunc();});
-		GameoverQuit.onClick.AddListener(() => {GameoverQuitFunc();;});
+		GameoverQuit.onClick.AddListener(() => {GameoverQuitFunc();});
 		home.onClick.AddListener(() => {HomeFunc();});
 		Shield.onClick.AddListener(() => {ShieldPower();});
 		Nutro.onClick.AddListener(() => {NutroPower();});
@@ -255,25 +255,17 @@ public class GameControl : MonoBehaviour {
 
 	/// <summary>
 	/// This turns valIncrese, treated as elapsed seconds, into hours, minutes and seconds and
-	/// stores them in gameDb. For example, 3725 gives 1 h, 2 min and 5 s. Adding the zero-minute
-	/// and zero-hour spans leaves the value unchanged.
+	/// stores them in gameDb. For example, 3725 gives 1 h, 2 min and 5 s.
 	/// </summary>
 	private void TimeUpdate()
 	{
-		TimeSpan AddedSpan = System.TimeSpan.FromSeconds(valIncrese);
-		TimeSpan AddedMinute = System.TimeSpan.FromMinutes(0);
-		TimeSpan AddedHour = System.TimeSpan.FromHours(0);
-
-		TimeSpan StoreSpanmin = AddedMinute.Add(AddedSpan);
-		TimeSpan StoreSpanhour = AddedHour.Add(StoreSpanmin);
-		timeSpan = StoreSpanhour;
+		timeSpan = TimeSpan.FromSeconds(valIncrese);
 
 		// Only the hour, minute and second parts are stored. A span of 24 hours or more loses its
 		// Days part; for example, 90000 s is stored as 1:00:00.
 		gameDb.setStartHour (string.Empty + timeSpan.Hours);
 		gameDb.setStartMin (string.Empty + timeSpan.Minutes);
 		gameDb.setStartSec (string.Empty + timeSpan.Seconds);
-		string timer = string.Format("{0:D2}:{1:D2}:{2:D2}", timeSpan.Hours, timeSpan.Minutes, timeSpan.Seconds);
 		// The value is reset after storing, so the next call stores only the time counted since
 		// this one.
 		valIncrese = 0;

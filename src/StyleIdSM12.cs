@@ -24,8 +24,7 @@ public class StyleIdSM12 : MonoBehaviour {
 	}
 	public int RndNo(int Start,int End)
 	{
-		int i =UnityEngine.Random.Range(Start,End);
-		return i;
+		return UnityEngine.Random.Range(Start,End);
 	}
 	 
 	/// <summary>

@@ -4613,32 +4613,22 @@ public class missions : MonoBehaviour
 	bool sameTrack(int val,string type)
 	{
 		minInt = valIncrese;
-		int num;
-		if(type == "sec")
-		{
-			num = val;
-		}
-		else
-		{
-			num = val;
-		}
-	
 		if (GameAttribute.gameAttribute.CurStand == LEFTSTAND) {		
 			min();
 			prevState = LEFTSTAND;
-			if(minInt >= num)
+			if(minInt >= val)
 				return true;			
 		}
 		else if (GameAttribute.gameAttribute.CurStand == RIGHTSTAND) {
 			min();
 			prevState = RIGHTSTAND;
-			if(minInt >= num)
+			if(minInt >= val)
 				return true;			
 		} 
 		else if (GameAttribute.gameAttribute.CurStand == MIDDLESTAND) {			
 			min();
 			prevState = MIDDLESTAND;
-			if(minInt >= num)
+			if(minInt >= val)
 				return true;
 			
 		}
