@@ -60,7 +60,7 @@ public class GameControl : MonoBehaviour {
 	public GameObject ReviveScreen;
 	public Button Revive;
 	TimeSpan timeSpan;
-	int cound;
+	int frameCount;
 	int valIncrese;
 
 	public Button Free20Coins,Free50Coins;
@@ -578,13 +578,13 @@ public class GameControl : MonoBehaviour {
 		Score.text = string.Empty + GameAttribute.gameAttribute.coin;
 		Distance.text = string.Empty + (int)GameAttribute.gameAttribute.distance;
 
-		// cound runs from 0 to 60 and then resets, so valIncrese rises once every 61 frames. That
+		// frameCount runs from 0 to 60 and then resets, so valIncrese rises once every 61 frames. That
 		// is only about one second when the game runs near 60 fps.
-		if (cound >= 60) {
-			cound = 0;
+		if (frameCount >= 60) {
+			frameCount = 0;
 			valIncrese++;
 		} else {
-			cound++;
+			frameCount++;
 		}
 
 		// The plugin's flag is cleared as soon as it is seen, so each load is handled once. The ad
